@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class GameStats : MonoBehaviour {
+	public int _HowsTurnIsItNow;
+}

@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class Road : MonoBehaviour {
+	public int _Owner;
+}

@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class VillagePrefab : MonoBehaviour {
+	public int _Owner;
+}
