@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 
 /// <summary>
@@ -38,9 +39,8 @@ public class RoadHolder : MonoBehaviour {
 
 		// Any road in range decides the color; villages are checked only when no road is found.
 		if (collidersRoad.Length >= 1) {
-			// Owners count from zero and turns from one, so owner 0 matches turn 1. Only the first
-			// road found is checked.
-			if (collidersRoad[0].GetComponentInParent<Road>()._Owner + 1 == _GameStat.GetComponent<GameStats> ()._HowsTurnIsItNow) {
+			// Owners count from zero and turns from one, so owner 0 matches turn 1.
+			if (collidersRoad.Any (c => c.GetComponentInParent<Road>()._Owner + 1 == _GameStat.GetComponent<GameStats> ()._HowsTurnIsItNow)) {
 				mr = GetComponentInChildren<Renderer> ();
 				mr.material.color = Color.green;
 			} else {
@@ -57,7 +57,7 @@ public class RoadHolder : MonoBehaviour {
 					mr.material.color = Color.red;
 				} else {
 			
-				if (colliders [0].GetComponentInParent<VillagePrefab> ()._Owner + 1 == _GameStat.GetComponent<GameStats> ()._HowsTurnIsItNow) {
+				if (colliders.Any (c => c.GetComponentInParent<VillagePrefab> ()._Owner + 1 == _GameStat.GetComponent<GameStats> ()._HowsTurnIsItNow)) {
 					mr = GetComponentInChildren<Renderer> ();
 					mr.material.color = Color.green;
 				} else {
